@@ -1,0 +1,13 @@
+namespace AppcationExceptions.LicenseKeyExceptions
+{
+    public class NotPermissionException : LicenseKeyException
+    {
+        /// <summary>
+        /// Hides Exception.Data, so this object is reachable only through the derived type.
+        /// </summary>
+        public object Data { set { _Data = value; } get { return _Data; } }
+        object _Data = null;
+        public NotPermissionException() { }
+        public NotPermissionException(string msg) : base(msg) { }
+    }
+}

@@ -1,0 +1,15 @@
+namespace AppcationExceptions.LicenseKeyExceptions
+{
+    public class NotToUseDateException : LicenseKeyException
+    {
+        /// <summary>
+        /// Hides Exception.Data, so this object is reachable only through the derived type.
+        /// </summary>
+        public object Data { set { _Data = value; } get { return _Data; } }
+        object _Data = null;
+        public NotToUseDateException() { }
+        public NotToUseDateException(string msg) : base(msg) { }
+
+
+    }
+}
