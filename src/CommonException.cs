@@ -30,7 +30,7 @@ namespace AppcationExceptions
         /// Defaults to 0, which is ErrorCodes.UnKnowException, when only a message or nothing is
         /// given.
         /// </summary>
-        int _ErrorCode = 0;
+        int _ErrorCode = ErrorCodes.UnKnowException;
         /// <summary>
         /// FileName and Function take the arguments as given, so a null argument replaces the ""
         /// default.
